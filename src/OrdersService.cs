@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+
+using OrdersAccessLayer;
+
+namespace WcfOrdersService
+{
+    /// <summary>
+    /// Implements the service contract; each call passes the date range straight through to the
+    /// data-access controller.
+    /// </summary>
+    public class OrdersService : IOrdersService
+    {
+
+        private OrdersAccessLayer.OrdersController templateCtrl;
+
+        public OrdersService()
+        {
+            // One controller per service instance, reused by every call on that instance.
+            templateCtrl = new OrdersAccessLayer.OrdersController();
+
+        }
+
+        public List<OrdersAccessLayer.Employee_Sales_by_Country_Result> GetOrderDetailsData(DateTime start, DateTime end)
+        {
+            return templateCtrl.GetOrderDetails(start, end);
+        }
+    }
+}
