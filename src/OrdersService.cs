@@ -26,5 +26,14 @@ namespace WcfOrdersService
         {
             return templateCtrl.GetOrderDetails(start, end);
         }
+
+        static void Main()
+        {
+            using (var host = new ServiceHost(typeof(OrdersService), new Uri("http://localhost:8080/OrdersService")))
+            {
+                host.Open();
+                Console.ReadLine();
+            }
+        }
     }
 }
