@@ -13,18 +13,18 @@ namespace WcfOrdersService
     public class OrdersService : IOrdersService
     {
 
-        private OrdersAccessLayer.OrdersController templateCtrl;
+        private OrdersAccessLayer.OrdersController ordersCtrl;
 
         public OrdersService()
         {
             // One controller per service instance, reused by every call on that instance.
-            templateCtrl = new OrdersAccessLayer.OrdersController();
+            ordersCtrl = new OrdersAccessLayer.OrdersController();
 
         }
 
         public List<OrdersAccessLayer.Employee_Sales_by_Country_Result> GetOrderDetailsData(DateTime start, DateTime end)
         {
-            return templateCtrl.GetOrderDetails(start, end);
+            return ordersCtrl.GetOrderDetails(start, end);
         }
 
         static void Main()
